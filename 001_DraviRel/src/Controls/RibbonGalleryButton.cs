@@ -71,11 +71,11 @@ namespace DraviRel.Controls
             }
             if (!string.IsNullOrEmpty(OnClientPreview))
             {
-                element.Add(new XAttribute("CommandPreview", OnClientPreview));
+                element.Add(new XAttribute("CommandPreview", FullId + "CommandPreview"));
             }
             if (!string.IsNullOrEmpty(OnClientRevert))
             {
-                element.Add(new XAttribute("CommandRevert", OnClientRevert));
+                element.Add(new XAttribute("CommandRevert", FullId + "CommandRevert"));
             }
             return element;
         }

@@ -144,7 +144,9 @@ namespace DraviRel.Controls
                         string templateId = string.Format("{0}Layout{1}{2}Row{3}", group.FullId, rowCount, GetRibbonDisplayMode(section.DisplayMode), layoutIndex);
                         var layoutReference = new XElement(RibbonSchema.Row);
 
-                        var controlsInRow = tags.Where(x => x.Key % layoutIndex == 0).Select(c => c.Value).ToList();
+                        // Position p goes to row ((p - 1) % rows) + 1, so each control sits in
+                        // exactly one row.
+                        var controlsInRow = tags.Where(x => (x.Key - 1) % (int)section.Type + 1 == layoutIndex).Select(c => c.Value).ToList();
                         foreach (var controlInRow in controlsInRow)
                         {
                             controlCount++;

@@ -66,13 +66,11 @@ namespace DraviRel.Controls
                     ret.Add(new XAttribute("ToolTipImage32by32", ToolTip.Image.Url32));
                     if (ToolTip.Image.X != null)
                     {
-                        // Written only when X is set, but the value comes from Position16X.
-                        ret.Add(new XAttribute("ToolTipImage32by32Left", ToolTip.Image.Position16X));
+                        ret.Add(new XAttribute("ToolTipImage32by32Left", ToolTip.Image.Position32X));
                     }
                     if (ToolTip.Image.Y != null)
                     {
-                        // Written only when Y is set, but the value comes from Position32X.
-                        ret.Add(new XAttribute("ToolTipImage32by32Top", ToolTip.Image.Position32X));
+                        ret.Add(new XAttribute("ToolTipImage32by32Top", ToolTip.Image.Position32Y));
                     }
                 }
             }
