@@ -138,7 +138,7 @@ namespace DraviRel.Controls
                     }
                     else if (this is RibbonSpinner)
                     {
-                        postBackPost = string.Format("__doPostBack('{0}', (properties.ChangedByMouse?'1':'0')+'|'+properties.ChangeType+'|'+Unit+'|'+Value);", FullId);
+                        postBackPost = string.Format("__doPostBack('{0}', (properties.ChangedByMouse?'1':'0')+'|'+properties.ChangeType+'|'+properties.Unit+'|'+properties.Value);", FullId);
                     }
                     else if (ParentMenu != null)
                     {
@@ -168,12 +168,16 @@ namespace DraviRel.Controls
             }
         }
 
-        internal bool AllowPostBack
+        /// <summary>
+        /// True while this control's own OnAction handler is attached, or, for a button in a combo
+        /// box's menu, the combo box's.
+        /// </summary>
+        internal virtual bool AllowPostBack
         {
             get
             {
-                // True only while an OnAction handler is attached.
-                return false || OnAction != null;
+                var comboBox = ParentMenu as RibbonComboBox;
+                return OnAction != null || (comboBox != null && comboBox.AllowPostBack);
             }
         }
 

@@ -25,10 +25,14 @@ namespace DraviRel.Controls
         {
         }
         /// <summary>
-        /// Hides the base OnAction, so handlers here get the checked flag; AllowPostBack still
-        /// reads only the base event.
+        /// Hides the base OnAction, so handlers here get the checked flag.
         /// </summary>
         public event RibbonCheckBoxActionEventHandler OnAction;
+
+        internal override bool AllowPostBack
+        {
+            get { return OnAction != null; }
+        }
 
         internal void DoOnAction(RibbonCheckBoxEventArgs e)
         {

@@ -122,9 +122,14 @@ namespace DraviRel.Controls
         }
 
         /// <summary>
-        /// Hides the base OnAction; only the base event's handler sets AllowPostBack.
+        /// Hides the base OnAction, so handlers here get the colour and style.
         /// </summary>
         public event RibbonColorPikcerEventHandler OnAction;
+
+        internal override bool AllowPostBack
+        {
+            get { return OnAction != null; }
+        }
 
         public void DoOnAction(RibbonColorPickerEventArgs e)
         {

@@ -206,6 +206,11 @@ namespace DraviRel.Controls
 
         public event RibbonComboBoxEventHandler OnAction;
 
+        internal bool AllowPostBack
+        {
+            get { return OnAction != null; }
+        }
+
         /// <summary>
         /// Copies the delegate first so a handler removed between the null check and the call
         /// cannot cause a null reference.

@@ -96,6 +96,11 @@ namespace DraviRel.Controls
 
         public event RibbonSpinnerEventHandler OnAction;
 
+        internal override bool AllowPostBack
+        {
+            get { return OnAction != null; }
+        }
+
         /// <summary>
         /// Copies the delegate before the null check so a concurrent unsubscribe cannot leave a
         /// null to invoke.
