@@ -4,6 +4,7 @@
 <%@ Import Namespace="System.Collections.Generic" %>
 <%@ Import Namespace="DraviRel" %>
 <%@ Import Namespace="DraviRel.Controls" %>
+<%@ Import Namespace="DraviRel.MSOGallery" %>
 <script runat="server">
     private static RibbonMenuSection Section(string id, params RibbonControl[] controls)
     {
@@ -20,6 +21,7 @@
         var save = new RibbonButton("Save", "Save") { Image = RibbonImageDefinition.Standard15(5, 0), ToolTip = new RibbonToolTip("Save", "Saves the page") };
         save.OnAction += (s, a) => Report("Save: OnAction");
         var print = new RibbonButton("Print", "Print") { OnClientClick = "window.print()" };
+        var replace = new RibbonButton("Replace", "Replace") { Image = Gallery8.ReplaceDialog };
         var bold = new RibbonCheckBox("Bold", "Bold");
         bold.OnAction += (s, a) => Report("Bold: checked " + a.Checked);
         var italic = new RibbonToggleButton("Italic", "Italic");
@@ -39,7 +41,7 @@
                 {
                     Sections = new[]
                     {
-                        new RibbonGroupSection { Id = "Large", Controls = new RibbonControl[] { save, print } },
+                        new RibbonGroupSection { Id = "Large", Controls = new RibbonControl[] { save, print, replace } },
                         RibbonGroupSection.Divider,
                         new RibbonGroupSection { Id = "Format", Type = RibbonSectionType.ThreeRows, DisplayMode = RibbonDisplayMode.Image16AndCaption, Controls = new RibbonControl[] { bold, italic, size } }
                     }

@@ -5,8 +5,7 @@ namespace DraviRel.MSOGallery
     public static partial class Gallery1
     {
         /// <summary>
-        /// Each field has no initializer, so it holds null until something assigns it, and a
-        /// toolbar item that reads it first gets null. Because the fields are static, one value is
+        /// The static constructor gives each field the built-in icon named as the field. Because the fields are static, one value is
         /// shared by every page and request in the application domain. Because they are public and
         /// not readonly, any code can replace an entry, and every user sees the change.
         /// </summary>
@@ -278,5 +277,13 @@ namespace DraviRel.MSOGallery
         public static RibbonImageDefinition _3DMaterialMetal;
         public static RibbonImageDefinition _3DMaterialMixed;
         public static RibbonImageDefinition _3DMaterialPlastic;
+
+        /// <summary>
+        /// Gives every field the built-in icon named exactly as the field.
+        /// </summary>
+        static Gallery1()
+        {
+            BuiltInIcons.Fill(typeof(Gallery1));
+        }
     }
 }

@@ -6,9 +6,8 @@ namespace DraviRel.MSOGallery
     {
         /// <summary>
         /// Each field is a public static member that callers reach by name, so renaming or removing
-        /// one breaks every caller that uses it. This part of the partial class declares the fields
-        /// without initializers, so each holds null until some code assigns it. A caller that reads
-        /// a field before then gets null.
+        /// one breaks every caller that uses it. The static constructor gives each field the
+        /// built-in icon named as the field.
         /// </summary>
         public static RibbonImageDefinition AccountMenu;
         public static RibbonImageDefinition ActionInsert;
@@ -274,5 +273,13 @@ namespace DraviRel.MSOGallery
         public static RibbonImageDefinition WatermarkGallery;
         public static RibbonImageDefinition WhatIfAnalysisMenu;
         public static RibbonImageDefinition WindowNew;
+
+        /// <summary>
+        /// Gives every field the built-in icon named exactly as the field.
+        /// </summary>
+        static Gallery2()
+        {
+            BuiltInIcons.Fill(typeof(Gallery2));
+        }
     }
 }

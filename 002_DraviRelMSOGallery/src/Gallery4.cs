@@ -5,9 +5,8 @@ namespace DraviRel.MSOGallery
     public static partial class Gallery4
     {
         /// <summary>
-        /// Every slot is a public, mutable static field holding the default value of
-        /// RibbonImageDefinition until some code assigns it. Readers must handle an unassigned
-        /// slot. Because the fields are not readonly, any code in the process can replace an entry
+        /// Every slot is a public, mutable static field that the static constructor gives the
+        /// built-in icon named as the slot. Because the fields are not readonly, any code in the process can replace an entry
         /// at any time, and the new value is seen by every later reader. Assignment and reading are
         /// not synchronized here, so code that fills slots on one thread and reads them on another
         /// needs its own ordering. The class is static and partial, so other parts may add members
@@ -346,5 +345,13 @@ namespace DraviRel.MSOGallery
         public static RibbonImageDefinition _7;
         public static RibbonImageDefinition _8;
         public static RibbonImageDefinition _9;
+
+        /// <summary>
+        /// Gives every field the built-in icon named exactly as the field.
+        /// </summary>
+        static Gallery4()
+        {
+            BuiltInIcons.Fill(typeof(Gallery4));
+        }
     }
 }

@@ -4,9 +4,8 @@ namespace DraviRel.MSOGallery {
     public static partial class Gallery6 {
         
         /// <summary>
-        /// Every field in this class is public, static and not readonly, and none has an
-        /// initializer here. Each one therefore holds null until something assigns it, and any code
-        /// that reads a field before that sees null rather than an image. Because the fields are
+        /// Every field in this class is public, static and not readonly, and the static constructor
+        /// in Gallery6.cs gives each the built-in icon named as the field. Because the fields are
         /// shared process-wide, assigning one replaces the image for every ribbon that reads the
         /// field afterwards, but items that already copied the reference keep the old one.
         /// </summary>

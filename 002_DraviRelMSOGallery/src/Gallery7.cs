@@ -6,9 +6,7 @@ namespace DraviRel.MSOGallery
     {
         /// <summary>
         /// Every entry here is a public static field that is not readonly, so any code can replace
-        /// it at any time. Until something assigns it, it holds null, and callers must handle that.
-        /// Because the class is partial, other parts of it can assign these entries under the same
-        /// names.
+        /// it at any time. The static constructor gives each the built-in icon named as the entry.
         /// </summary>
         public static RibbonImageDefinition ObjectsAlignCenterInFormVertically;
         public static RibbonImageDefinition ObjectsAlignDistributeHorizontallyRemove;
@@ -81,8 +79,8 @@ namespace DraviRel.MSOGallery
         public static RibbonImageDefinition OutlookGears;
         public static RibbonImageDefinition OutlookGlobe;
         /// <summary>
-        /// Single-letter entries follow the same rules as the rest: public, writable, and null
-        /// until assigned.
+        /// Single-letter entries follow the same rules as the rest: public, writable, and given
+        /// their icon by the static constructor.
         /// </summary>
         public static RibbonImageDefinition P;
         public static RibbonImageDefinition PageBreakInsertOrRemove;
@@ -332,5 +330,13 @@ namespace DraviRel.MSOGallery
         /// that refers to it.
         /// </summary>
         public static RibbonImageDefinition Repaginate;
+
+        /// <summary>
+        /// Gives every field the built-in icon named exactly as the field.
+        /// </summary>
+        static Gallery7()
+        {
+            BuiltInIcons.Fill(typeof(Gallery7));
+        }
     }
 }

@@ -331,5 +331,13 @@ namespace DraviRel.MSOGallery
         public static DraviRel.Controls.RibbonImageDefinition StopLtrFocus;
         public static DraviRel.Controls.RibbonImageDefinition StopLtrHover;
         public static DraviRel.Controls.RibbonImageDefinition Strikethrough;
+
+        /// <summary>
+        /// Gives every field the built-in icon named exactly as the field.
+        /// </summary>
+        static Gallery8()
+        {
+            BuiltInIcons.Fill(typeof(Gallery8));
+        }
     }
 }

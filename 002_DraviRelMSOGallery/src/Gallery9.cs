@@ -3,9 +3,8 @@ namespace DraviRel.MSOGallery
     public static partial class Gallery9
     {
         /// <summary>
-        /// Each field here is public, static and not readonly, and this part of the partial class
-        /// gives it no initializer. So it holds null until some code assigns it, and a toolbar that
-        /// reads an icon before then gets null and must handle that. Because the class is static,
+        /// Each field here is public, static and not readonly, and the static constructor gives it
+        /// the built-in icon named as the field. Because the class is static,
         /// each field has one value per application domain that every toolbar shares. Reassigning a
         /// field therefore changes the icon for every later reader, not just one toolbar.
         /// </summary>
@@ -17,9 +16,7 @@ namespace DraviRel.MSOGallery
         public static DraviRel.Controls.RibbonImageDefinition StylesStyleInspector;
         public static DraviRel.Controls.RibbonImageDefinition StylesStyleSeparator;
         /// <summary>
-        /// Since nothing here sets a value, this field and every other one in the list can only get
-        /// its icon through an assignment from elsewhere. That also means none of them is
-        /// guaranteed to be non-null while the type is in use.
+        /// This field and every other one in the list gets its icon from the static constructor.
         /// </summary>
         public static DraviRel.Controls.RibbonImageDefinition SubdocumentOpen;
         public static DraviRel.Controls.RibbonImageDefinition SubformInNewWindow;
@@ -352,5 +349,13 @@ namespace DraviRel.MSOGallery
         public static DraviRel.Controls.RibbonImageDefinition _3DTiltLeftClassic;
         public static DraviRel.Controls.RibbonImageDefinition _3DTiltRightClassic;
         public static DraviRel.Controls.RibbonImageDefinition _3DTiltUpClassic;
+
+        /// <summary>
+        /// Gives every field the built-in icon named exactly as the field.
+        /// </summary>
+        static Gallery9()
+        {
+            BuiltInIcons.Fill(typeof(Gallery9));
+        }
     }
 }

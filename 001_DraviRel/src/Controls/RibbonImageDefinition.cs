@@ -1,3 +1,5 @@
+using DraviRel.Containers;
+
 namespace DraviRel.Controls
 {
     /// <summary>
@@ -122,6 +124,23 @@ namespace DraviRel.Controls
         /// returns X or Y unchanged.
         /// </summary>
         private bool _isStandard;
+
+        private RibbonBuiltInImage _builtInImage;
+
+        /// <summary>
+        /// An Office built-in icon: setting it points Url16 and Url32 at that icon's own images
+        /// under /_layouts/images/, which need no offsets.
+        /// </summary>
+        public RibbonBuiltInImage BuiltInImage
+        {
+            get { return _builtInImage; }
+            set
+            {
+                _builtInImage = value;
+                Url16 = string.Format("/_layouts/images/{0}_16x16.png", value.Name);
+                Url32 = string.Format("/_layouts/images/{0}_32x32.png", value.Name);
+            }
+        }
 
         /// <summary>
         /// 32-pixel-high URL to fill in <formatmap32x32> property.
