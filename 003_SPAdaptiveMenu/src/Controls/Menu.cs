@@ -10,6 +10,9 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Xml.Linq;
 
+[assembly: WebResource("SPAdaptiveMenu.SPMenu.js", "text/javascript")]
+[assembly: WebResource("SPAdaptiveMenu.SPMenu.css", "text/css")]
+
 namespace SPAdaptiveMenu.Controls
 {
     /// <summary>
@@ -145,7 +148,9 @@ namespace SPAdaptiveMenu.Controls
                 Page.Header.Controls.Add(link);
             }
 
-            // add the function to be called on the callback
+            // add the function to be called on the callback; asking for a callback reference makes
+            // the page carry WebForm_DoCallback
+            cs.GetCallbackEventReference(this, "arg", "SPMenuInit", "context");
             cs.RegisterClientScriptBlock(GetType(), "GetSPMenu", "function GetSPMenu(arg, context) {{WebForm_DoCallback(arg,null,SPMenuInit,context,null,false); }}", true);
         }
 
@@ -177,8 +182,25 @@ namespace SPAdaptiveMenu.Controls
             base.OnDataBound(e);
         }
 
+        /// <summary>
+        /// Gives the menu one link per node of the data source's top level.
+        /// </summary>
+        protected override void PerformDataBinding()
+        {
+            base.PerformDataBinding();
+            if (!IsBoundUsingDataSourceID && DataSource == null)
+                return;
+
+            foreach (SiteMapNode node in GetData(string.Empty).Select())
+                DataBindNode(node);
+        }
+
         private void DataBindNode(SiteMapNode node)
         {
+            var link = new MenuLink { Title = node.Title, Description = node.Description, Url = node.Url };
+            ItemCollection.Add(link);
+            // Binding runs after the child controls are made, so the link joins them itself.
+            Controls.Add(link);
         }
 
         /// <summary>

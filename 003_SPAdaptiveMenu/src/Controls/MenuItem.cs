@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using System.Linq;
 using System.Security.Permissions;
+using System.Text;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -70,6 +71,43 @@ namespace SPAdaptiveMenu.Controls
         {
             // Writes nothing, so items add no markup to the normal page render.
             writer.Write(string.Empty);
+        }
+
+        /// <summary>
+        /// Writes the item as an ie:menuitem option that runs onMenuClick, when given, on a click.
+        /// </summary>
+        protected void RenderOption(HtmlTextWriter writer, string onMenuClick)
+        {
+            StringBuilder builder = new StringBuilder();
+            builder.AppendFormat("<ie:menuitem id=\"{0}\" type=\"option\"", HttpUtility.HtmlAttributeEncode(ClientID));
+
+            if (!string.IsNullOrEmpty(onMenuClick))
+                builder.AppendFormat(" onMenuClick=\"{0}\"", HttpUtility.HtmlAttributeEncode(onMenuClick));
+
+            if (!string.IsNullOrEmpty(Title))
+                builder.AppendFormat(" title=\"{0}\"", HttpUtility.HtmlAttributeEncode(Title));
+
+            if (!string.IsNullOrEmpty(IconToolTip))
+                builder.AppendFormat(" iconAltText=\"{0}\"", HttpUtility.HtmlAttributeEncode(IconToolTip));
+
+            if (!string.IsNullOrEmpty(IconSrc))
+                builder.AppendFormat(" iconSrc=\"{0}\"", HttpUtility.HtmlAttributeEncode(IconSrc));
+
+            if (!string.IsNullOrEmpty(Description))
+                builder.AppendFormat(" description=\"{0}\"", HttpUtility.HtmlAttributeEncode(Description));
+
+            // Title is written twice, as both the tooltip and the visible text.
+            if (!string.IsNullOrEmpty(Title))
+                builder.AppendFormat(" text=\"{0}\"", HttpUtility.HtmlAttributeEncode(Title));
+
+            if (Disabled)
+                builder.Append(" enabled=\"false\"");
+
+            if (Hidden)
+                builder.Append(" hidden=\"true\"");
+
+            builder.Append("></ie:menuitem>");
+            writer.Write(builder.ToString());
         }
 
         /// <summary>

@@ -42,36 +42,7 @@ namespace SPAdaptiveMenu.Controls
 
         protected override void Render(HtmlTextWriter writer)
         {
-            StringBuilder builder = new StringBuilder();
-            builder.AppendFormat("<ie:menuitem id=\"{0}\" type=\"option\"", HttpUtility.HtmlAttributeEncode(ClientID));
-
-            if (!string.IsNullOrEmpty(Url))
-                builder.AppendFormat(" onMenuClick=\"{0}\"", HttpUtility.HtmlAttributeEncode(string.Format("javascript:GotoPage('{0}');", HttpUtility.JavaScriptStringEncode(Url))));
-
-            if (!string.IsNullOrEmpty(Title))
-                builder.AppendFormat(" title=\"{0}\"", HttpUtility.HtmlAttributeEncode(Title));
-
-            if (!string.IsNullOrEmpty(IconToolTip))
-                builder.AppendFormat(" iconAltText=\"{0}\"", HttpUtility.HtmlAttributeEncode(IconToolTip));
-
-            if (!string.IsNullOrEmpty(IconSrc))
-                builder.AppendFormat(" iconSrc=\"{0}\"", HttpUtility.HtmlAttributeEncode(IconSrc));
-
-            if (!string.IsNullOrEmpty(Description))
-                builder.AppendFormat(" description=\"{0}\"", HttpUtility.HtmlAttributeEncode(Description));
-
-            // Title is written twice, as both the tooltip and the visible text.
-            if (!string.IsNullOrEmpty(Title))
-                builder.AppendFormat(" text=\"{0}\"", HttpUtility.HtmlAttributeEncode(Title));
-
-            if (Disabled)
-                builder.Append(" enabled=\"false\"");
-
-            if (Hidden)
-                builder.Append(" hidden=\"true\"");
-
-            builder.Append("></ie:menuitem>");
-            writer.Write(builder.ToString());
+            RenderOption(writer, string.IsNullOrEmpty(Url) ? null : string.Format("javascript:GotoPage('{0}');", HttpUtility.JavaScriptStringEncode(Url)));
         }
 
         /// <summary>
