@@ -122,12 +122,6 @@ namespace WebHost
             Output.Write(data, 0, length);
         }
 
-        public override void SendResponseFromFile(string filename, long offset, long length)
-        {
-            var bytes = File.ReadAllBytes(filename);
-            Output.Write(bytes, (int)offset, length < 0 ? bytes.Length - (int)offset : (int)length);
-        }
-
         public override void EndOfRequest()
         {
             Ended.Set();
