@@ -63,6 +63,13 @@ namespace Tests
             var titles = Regex.Matches(menu, "<ie:menuitem [^>]*onMenuClick=\"javascript:GotoPage\\(&#39;([^&]*)&#39;\\);\" title=\"([^\"]*)\"").Cast<Match>();
 
             Assert.Equal(new[] { "/Ribbon.aspx Ribbon", "/Menu.aspx Menu" }, titles.Select(m => m.Groups[1].Value + " " + m.Groups[2].Value));
+
+            // A postback of another menu's item, and the bound menu's own callback, bring the links back.
+            var postBack = WebSite.Post("Menu.aspx", Page, "__EVENTTARGET", "Archive", "__EVENTARGUMENT", "2026");
+            Assert.Equal(menu, Regex.Match(postBack, "<menu id=\"Site_menu\".*?</menu>").Value);
+            var callback = WebSite.Post("Menu.aspx", Page, "__CALLBACKID", "Site", "__CALLBACKPARAM", "");
+            var links = Regex.Matches(callback, "<ie:menuitem [^>]* title=\"([^\"]*)\" description=\"([^\"]*)\"[^>]*onMenuClick=\"javascript:GotoPage\\('([^']*)'\\);\"").Cast<Match>();
+            Assert.Equal(new[] { "/Ribbon.aspx Ribbon The custom ribbon", "/Menu.aspx Menu The adaptive menu" }, links.Select(m => m.Groups[3].Value + " " + m.Groups[1].Value + " " + m.Groups[2].Value));
         }
     }
 }

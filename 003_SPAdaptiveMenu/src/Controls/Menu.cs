@@ -244,8 +244,8 @@ namespace SPAdaptiveMenu.Controls
             {
                 var thePair = (Pair)state;
                 base.LoadControlState(thePair.First);
-                // Only Title and IconSize are read back. Item elements in the XML are ignored,
-                // because each item restores itself from its own control state.
+                // Title and IconSize are read back, and a bound menu's links (see InitProperties).
+                // The other items restore themselves from their own control state.
                 InitProperties(XElement.Parse((string)thePair.Second));
             }
             else if (state is string)
@@ -266,6 +266,16 @@ namespace SPAdaptiveMenu.Controls
                                     ? MenuIconSize.Small
                                     : MenuIconSize.Large);
             Title = element.Attribute("Title").Value;
+
+            // A bound menu's links come from no markup and are bound on the first request only, so
+            // each saved one comes back as a new link that restores itself from its saved element.
+            if (IsBoundUsingDataSourceID)
+                foreach (var saved in element.Elements().Skip(ItemCollection.Count))
+                {
+                    var link = new MenuLink();
+                    link.InitProperties(saved);
+                    ItemCollection.Add(link);
+                }
         }
 
         /// <summary>
