@@ -22,7 +22,17 @@ namespace WebHost
                 var context = listener.GetContext();
                 var body = new MemoryStream();
                 context.Request.InputStream.CopyTo(body);
-                var response = host.Process(context.Request.HttpMethod, context.Request.Url.PathAndQuery, context.Request.ContentType, body.ToArray());
+                Response response;
+                try
+                {
+                    response = host.Process(context.Request.HttpMethod, context.Request.Url.PathAndQuery, context.Request.ContentType, body.ToArray());
+                }
+                catch (AppDomainUnloadedException)
+                {
+                    // ASP.NET restarted the application (web.config or bin changed): create it again.
+                    host = Host.Create(args[0]);
+                    response = host.Process(context.Request.HttpMethod, context.Request.Url.PathAndQuery, context.Request.ContentType, body.ToArray());
+                }
                 context.Response.StatusCode = response.Status;
                 for (var i = 0; i < response.Headers.Length; i += 2)
                 {
