@@ -44,9 +44,10 @@ namespace DraviRel
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            BuildExtensions();
             if (Page.IsPostBack)
             {
+                // The controls get their ids here, so the postback's target can be found by FullId.
+                BuildExtensions();
                 RaiseAction(Page.Request.Form["__EVENTTARGET"], Page.Request.Form["__EVENTARGUMENT"]);
             }
         }
