@@ -17,7 +17,7 @@ namespace Tests
             Assert.Contains("<menu id=\"Actions_menu\" type=\"ServerMenu\" largeiconmode=\"true\" class=\"ms-SrvMenuUI\">"
                 + "<ie:menuitem id=\"Ribbon\" type=\"option\" onMenuClick=\"javascript:GotoPage(&#39;Ribbon.aspx&#39;);\" title=\"Ribbon\" description=\"Open the ribbon example\" text=\"Ribbon\"></ie:menuitem>"
                 + "<ie:menuitem id=\"Hello\" type=\"option\" onMenuClick=\"alert(&#39;Hello&#39;);\" title=\"Say hello\" text=\"Say hello\"></ie:menuitem>"
-                + "<ie:menuitem id=\"Archive\" type=\"option\" onMenuClick=\"__doPostBack('Archive','2026')\"", Page);
+                + "<ie:menuitem id=\"Archive\" type=\"option\" onMenuClick=\"__doPostBack(&#39;Archive&#39;,&#39;2026&#39;)\"", Page);
             Assert.Matches("<ie:menuitem id=\"More\" type=\"submenu\"[^>]*><ie:menuitem type=\"label\"></ie:menuitem><ie:menuitem id=\"Documents\"[^>]*></ie:menuitem><ie:menuitem id=\"Pictures\"[^>]*></ie:menuitem></ie:menuitem><ie:menuitem type=\"separator\"></ie:menuitem></menu>", Page);
             Assert.Contains("WebForm_InitCallback", Page);
 
@@ -27,6 +27,10 @@ namespace Tests
             Assert.Contains("<link href=\"" + HttpUtility.HtmlAttributeEncode(stylesheet) + "\" rel=\"stylesheet\"", Page);
             Assert.Contains("function SPMenuInit(result, context)", WebSite.Get(script).Text);
             Assert.Contains(".sp-menu-anchor-hover", WebSite.Get(stylesheet).Text);
+
+            // A submenu's values stay inside their attributes, and a hidden submenu says so.
+            WebSite.WithCopy("Menu.aspx", "MenuHidden.aspx", "Title=\"More\">", "Title=\"More\" Description='The \"other\" pages' Hidden=\"true\">", () =>
+                Assert.Contains("<ie:menuitem id=\"More\" type=\"submenu\" title=\"More\" description=\"The &quot;other&quot; pages\" text=\"More\" hidden=\"true\">", WebSite.Get("MenuHidden.aspx").Text));
         }
 
         [Fact]
@@ -35,6 +39,11 @@ namespace Tests
             var page = WebSite.Post("Menu.aspx", Page, "__EVENTTARGET", "Archive", "__EVENTARGUMENT", "2026");
 
             Assert.Single(Regex.Matches(page, "<li>Archive: 2026</li>"));
+
+            // Page code that looks the item up during Load puts it in the tree before the page
+            // raises its postback event.
+            WebSite.WithCopy("Menu.aspx", "MenuLookUp.aspx", "if (!IsPostBack)", "Actions.FindControl(\"Archive\");\n        if (!IsPostBack)", () =>
+                Assert.Single(Regex.Matches(WebSite.Post("MenuLookUp.aspx", WebSite.Get("MenuLookUp.aspx").Text, "__EVENTTARGET", "Archive", "__EVENTARGUMENT", "2026"), "<li>Archive: 2026</li>")));
         }
 
         [Fact]

@@ -30,6 +30,26 @@ namespace Tests
             return Path.Combine(directory, name);
         }
 
+        /// <summary>
+        /// Serves, while run runs, a copy named name of an example page with oldText replaced, as
+        /// a page whose own code or markup differs.
+        /// </summary>
+        internal static void WithCopy(string page, string name, string oldText, string newText, Action run)
+        {
+            var text = File.ReadAllText(Path.Combine(Folder("example"), page));
+            Xunit.Assert.Contains(oldText, text);
+            var copy = Path.Combine(Folder("example"), name);
+            File.WriteAllText(copy, text.Replace(oldText, newText));
+            try
+            {
+                run();
+            }
+            finally
+            {
+                File.Delete(copy);
+            }
+        }
+
         internal static Response Get(string path)
         {
             return _host.Value.Process("GET", path, null, null);

@@ -132,8 +132,8 @@ namespace SPAdaptiveMenu.Controls
             // add our required scripts and styles
             var cs = Page.ClientScript;
 
-            var scriptName = cs.GetWebResourceUrl(GetType(), "SPAdaptiveMenu.SPMenu.js");
-            var styleSheetUrl = cs.GetWebResourceUrl(GetType(), "SPAdaptiveMenu.SPMenu.css");
+            var scriptName = cs.GetWebResourceUrl(typeof(Menu), "SPAdaptiveMenu.SPMenu.js");
+            var styleSheetUrl = cs.GetWebResourceUrl(typeof(Menu), "SPAdaptiveMenu.SPMenu.css");
 
             // The script include and the stylesheet are guarded by one "SPMenu" key, so several
             // menus on one page add them only once. Page.Header is null without a runat=server
@@ -322,7 +322,7 @@ namespace SPAdaptiveMenu.Controls
                         </div>
                     </div>"
                     , ClientID
-                    , Title
+                    , HttpUtility.HtmlEncode(Title)
                     , onClick
                     , Width);
             }

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Drawing.Design;
 using System.Text;
+using System.Web;
 using System.Web.UI;
 using System.Xml.Linq;
 
@@ -58,22 +59,24 @@ namespace SPAdaptiveMenu.Controls
         protected override void Render(HtmlTextWriter writer)
         {
             StringBuilder builder = new StringBuilder();
-            // The title is emitted both as title and as text, and the values are written without
-            // HTML encoding, so a quote in any property ends the attribute early.
+            // The title is emitted both as title and as text, and the values are HTML encoded, so a
+            // quote in any property stays inside its attribute.
             builder.AppendFormat("<ie:menuitem id=\"{0}\" type=\"submenu\"", this.ClientID);
 
             if (!string.IsNullOrEmpty(this.Title))
-                builder.AppendFormat(" title=\"{0}\"", this.Title);
+                builder.AppendFormat(" title=\"{0}\"", HttpUtility.HtmlAttributeEncode(this.Title));
             if (!string.IsNullOrEmpty(this.IconToolTip))
-                builder.AppendFormat(" iconAltText=\"{0}\"", this.IconToolTip);
+                builder.AppendFormat(" iconAltText=\"{0}\"", HttpUtility.HtmlAttributeEncode(this.IconToolTip));
             if (!string.IsNullOrEmpty(this.IconSrc))
-                builder.AppendFormat(" iconSrc=\"{0}\"", this.IconSrc);
+                builder.AppendFormat(" iconSrc=\"{0}\"", HttpUtility.HtmlAttributeEncode(this.IconSrc));
             if (!string.IsNullOrEmpty(this.Description))
-                builder.AppendFormat(" description=\"{0}\"", this.Description);
+                builder.AppendFormat(" description=\"{0}\"", HttpUtility.HtmlAttributeEncode(this.Description));
             if (!string.IsNullOrEmpty(this.Title))
-                builder.AppendFormat(" text=\"{0}\"", this.Title);
+                builder.AppendFormat(" text=\"{0}\"", HttpUtility.HtmlAttributeEncode(this.Title));
             if (this.Disabled)
                 builder.Append(" enabled=\"false\"");
+            if (this.Hidden)
+                builder.Append(" hidden=\"true\"");
 
             // A label item goes first inside the submenu, ahead of the rendered children; the HTML
             // property emits the same label so both outputs match.

@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Web;
 using System.Web.UI;
 using System.ComponentModel;
 using System.Xml.Linq;
@@ -10,6 +11,7 @@ namespace SPAdaptiveMenu.Controls
     public class MenuPostBack : MenuOption, IPostBackEventHandler
     {
         private string _commandArgument;
+        private bool _clickRaised;
         public string CommandArgument 
         {
             get { return _commandArgument; }
@@ -21,8 +23,8 @@ namespace SPAdaptiveMenu.Controls
             base.OnLoad(e);
 
             // Only the control named in __EVENTTARGET fires, and its argument comes from
-            // __EVENTARGUMENT. This runs during Load, apart from RaisePostBackEvent, so one
-            // postback can raise Click from both paths.
+            // __EVENTARGUMENT. This runs during Load, which an item joining the menu at PreRender
+            // still goes through; RaisePostBackEvent then leaves Click alone.
             if (this.Page.IsPostBack)
             {
                 var callerId = this.Page.Request.Form["__EVENTTARGET"];
@@ -34,6 +36,7 @@ namespace SPAdaptiveMenu.Controls
                         Argument = this.Page.Request.Form["__EVENTARGUMENT"],
                         Item = this
                     };                       
+                    _clickRaised = true;
                     this.OnClick(args);
                 }
             }
@@ -49,17 +52,17 @@ namespace SPAdaptiveMenu.Controls
             builder.Append("<ie:menuitem");
             builder.AppendFormat(" id=\"{0}\"", this.ClientID);
             builder.Append(" type=\"option\"");
-            builder.AppendFormat(" onMenuClick=\"{0}\"", script);
+            builder.AppendFormat(" onMenuClick=\"{0}\"", HttpUtility.HtmlAttributeEncode(script));
             if (!string.IsNullOrEmpty(this.Title))
-                builder.AppendFormat(" title=\"{0}\"", this.Title);
+                builder.AppendFormat(" title=\"{0}\"", HttpUtility.HtmlAttributeEncode(this.Title));
             if (!string.IsNullOrEmpty(this.IconToolTip))
-                builder.AppendFormat(" iconAltText=\"{0}\"", this.IconToolTip);
+                builder.AppendFormat(" iconAltText=\"{0}\"", HttpUtility.HtmlAttributeEncode(this.IconToolTip));
             if (!string.IsNullOrEmpty(this.IconSrc))
-                builder.AppendFormat(" iconSrc=\"{0}\"", this.IconSrc);
+                builder.AppendFormat(" iconSrc=\"{0}\"", HttpUtility.HtmlAttributeEncode(this.IconSrc));
             if (!string.IsNullOrEmpty(this.Description))
-                builder.AppendFormat(" description=\"{0}\"", this.Description);
+                builder.AppendFormat(" description=\"{0}\"", HttpUtility.HtmlAttributeEncode(this.Description));
             if (!string.IsNullOrEmpty(this.Title))
-                builder.AppendFormat(" text=\"{0}\"", this.Title);
+                builder.AppendFormat(" text=\"{0}\"", HttpUtility.HtmlAttributeEncode(this.Title));
             if (this.Disabled)
                 builder.Append(" enabled=\"false\"");
             if (this.Hidden)
@@ -72,6 +75,9 @@ namespace SPAdaptiveMenu.Controls
 
         public void RaisePostBackEvent(string eventArgument)
         {
+            // OnLoad has already raised Click for this postback when the item was in the tree.
+            if (_clickRaised)
+                return;
             MenuItemEventArgs args = new MenuItemEventArgs { Argument = eventArgument, Item = this};
             this.OnClick(args);
         }
