@@ -62,7 +62,16 @@ namespace Tests
 
             var small = xml.Descendants("Button").Single(b => b.Attribute("LabelText").Value == "Small");
             Assert.Contains("small()", commands[small.Attribute("Command").Value].Single().ActionScript);
-            Assert.Contains("revert()", commands[xml.Descendants("GalleryButton").Single().Attribute("CommandRevert").Value].Single().ActionScript);
+            Assert.Equal("revert(); return true;", commands[xml.Descendants("GalleryButton").Single().Attribute("CommandRevert").Value].Single().ActionScript);
+
+            // A query command is one that the page component lists and handles.
+            var note = new RibbonTextBox("Note", "Note");
+            repository.AddCommands(note);
+            var handled = repository.GetCommands().Where(c => !c.IsStateCheck).Select(c => c.FullId).ToList();
+            foreach (var control in new[] { xml.Descendants("SplitButton").Single(), xml.Descendants("MRUSplitButton").Single(), note.AsXElement() })
+            {
+                Assert.Contains((string)control.Attribute("QueryCommand"), handled);
+            }
         }
 
         [Fact]
@@ -95,7 +104,8 @@ namespace Tests
 
             var standard = Button(RibbonImageDefinition.Standard(4, 5));
             Assert.Equal("/_layouts/1033/images/formatmap16x16.png", standard.Attribute("Image16by16").Value);
-            Assert.Equal(new[] { "4", "4", "5", "5" }, new[] { "Image16by16Left", "Image32by32Left", "Image16by16Top", "Image32by32Top" }.Select(a => standard.Attribute(a).Value));
+            Assert.Equal(new[] { "-64", "-128", "-80", "-160" }, new[] { "Image16by16Left", "Image32by32Left", "Image16by16Top", "Image32by32Top" }.Select(a => standard.Attribute(a).Value));
+            Assert.Equal(standard.ToString(), Button(RibbonImageDefinition.Standard(4, 5, 1033)).ToString());
 
             var cells = Button(RibbonImageDefinition.Standard15(3, 2), RibbonImageDefinition.Standard15(3, 2));
             Assert.Equal("/_layouts/15/1033/images/formatmap32x32.png", cells.Attribute("Image32by32").Value);

@@ -67,7 +67,7 @@ namespace DraviRel.Controls
                     new RibbonColor {Title = "Accent 3 Lighter", Style = "ms-rteThemeBackColor-7-2", DisplayColor = "#97c7ee" },
                     new RibbonColor {Title = "Accent 4 Lighter", Style = "ms-rteThemeBackColor-8-2", DisplayColor = "#fed89c" },
                     new RibbonColor {Title = "Accent 5 Lighter", Style = "ms-rteThemeBackColor-9-2", DisplayColor = "#c0ebad" },
-                    new RibbonColor {Title = "Accent 6 Lighter", Style = "ms-rteThemeBackColor-10-2", DisplayColor = "#fef8d6" },
+                    new RibbonColor {Title = "Accent 6 Lighter", Style = "ms-rteThemeBackColor-10-2", DisplayColor = "#fdf2ad" },
 
                     new RibbonColor {Title = "Light 1 Medium", Style = "ms-rteThemeBackColor-1-3", DisplayColor = "#bfbfbf" },
                     new RibbonColor {Title = "Dark 1 Medium", Style = "ms-rteThemeBackColor-2-3", DisplayColor = "#3f3f3f" },

@@ -92,9 +92,9 @@ namespace DraviRel.Controls
                 var baseCommands = base.ClientCommands;
                 commands.AddRange(baseCommands);
                 commands.Add(new RibbonCommand(FullId, "CommandPreview", $"{OnClientPreview ?? string.Empty};" +
-                                                                         $" {OnClientPreview}; return {(Enabled ? "true" : "false")};"));
+                                                                         $" return {(Enabled ? "true" : "false")};"));
                 commands.Add(new RibbonCommand(FullId, "CommandRevert", $"{OnClientRevert ?? string.Empty};" +
-                                                                        $" {OnClientRevert}; return {(Enabled ? "true" : "false")};"));
+                                                                        $" return {(Enabled ? "true" : "false")};"));
                 return commands;
             }
         }

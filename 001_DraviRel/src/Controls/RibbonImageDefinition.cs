@@ -29,14 +29,15 @@ namespace DraviRel.Controls
         /// <returns>Assembled RibbonImageDefinition.</returns>
         public static RibbonImageDefinition Standard(int x, int y)
         {
-            // Leaves UIVersion at 14 and _isStandard false, so the Position properties pass X and
-            // Y through unchanged as pixel values.
+            // Leaves UIVersion at 14 and sets _isStandard, so X and Y are read as cell indexes and
+            // turned into negative pixel offsets.
             return new RibbonImageDefinition
             {
                 Url16 = "/_layouts/1033/images/formatmap16x16.png",
                 Url32 = "/_layouts/1033/images/formatmap32x32.png",
                 X = x,
-                Y = y
+                Y = y,
+                _isStandard = true,
             };
         }
 
@@ -81,14 +82,15 @@ namespace DraviRel.Controls
         public static RibbonImageDefinition Standard(int x, int y, int lcid)
         {
             // The lcid is inserted unchecked; 1031 gives
-            // "/_layouts/1031/images/formatmap16x16.png". As with the other Standard overload,
-            // positions are passed through as raw pixel values.
+            // "/_layouts/1031/images/formatmap16x16.png". As with the other Standard overload, X
+            // and Y are scaled as cell indexes.
             return new RibbonImageDefinition
             {
                 Url16 = string.Format("/_layouts/{0}/images/formatmap16x16.png", lcid),
                 Url32 = string.Format("/_layouts/{0}/images/formatmap32x32.png", lcid),
                 X = x,
-                Y = y
+                Y = y,
+                _isStandard = true,
             };
         }
 
@@ -120,8 +122,8 @@ namespace DraviRel.Controls
         }
 
         /// <summary>
-        /// Private, so only the Standard15 factories set it. When false, every Position property
-        /// returns X or Y unchanged.
+        /// Private, so only the Standard and Standard15 factories set it. When false, every Position
+        /// property returns X or Y unchanged.
         /// </summary>
         private bool _isStandard;
 

@@ -54,7 +54,7 @@ namespace DraviRel.Controls
             parentEl.Add(new XAttribute("CacheMenuVersions", "true"));
             parentEl.Add(new XAttribute("PopulateDynamically", "false"));
             parentEl.Add(new XAttribute("PopulateOnlyOnce", "false"));          
-            parentEl.Add(new XAttribute("CommandQuery", FullId + "CommandQuery"));
+            parentEl.Add(new XAttribute("QueryCommand", FullId + "QueryCommand"));
             parentEl.Add(new XAttribute("Command", FullId + "Command"));
             // InitialItem is resolved inside the first section only; Controls must hold at least
             // one section, or First() throws.

@@ -74,7 +74,7 @@ namespace DraviRel.Controls
             var parentEl = base.AsXElement();
             // Button attributes come from the base; only the query command name and the menu are
             // added.
-            parentEl.Add(new XAttribute("CommandQuery", FullId + "CommandQuery"));
+            parentEl.Add(new XAttribute("QueryCommand", FullId + "QueryCommand"));
 
             var menu = new XElement("Menu", new XAttribute("Id", FullId + ".Menu"));
             int sequence = 0;

@@ -42,8 +42,10 @@ namespace DraviRel.Controls
             get
             {
                 // Command exposes the typed text to OnClientBlur as the local variable value.
+                // QueryCommand runs the same script as CheckState.
                 var commands = new List<RibbonCommand>() { new RibbonCommand(FullId, "CheckState", string.Format("{0}; {1}; return {2}", OnClientActivate ?? string.Empty, OnClientStateCheck, Enabled ? "true" : "false")), 
-                    new RibbonCommand(FullId, "Command", string.Format("var value = properties.Value; {0};",OnClientBlur))};
+                    new RibbonCommand(FullId, "Command", string.Format("var value = properties.Value; {0};",OnClientBlur)),
+                    new RibbonCommand(FullId, "QueryCommand", string.Format("{0}; {1}; return {2};", OnClientActivate ?? string.Empty, OnClientStateCheck, Enabled ? "true" : "false"))};
                 return commands;
             }
         }
