@@ -28,8 +28,9 @@ namespace Tests
             var fields = galleries.SelectMany(g => g.GetFields()).ToList();
 
             Assert.True(fields.Count > 2500);
-            // An icon name's '-' stands as '_' in its field's name, as Gallery5 notes.
-            Assert.All(fields, f => Assert.Equal(f.Name, ((RibbonImageDefinition)f.GetValue(null)).BuiltInImage.Name.Replace('-', '_')));
+            // An icon name's '-' stands as '_' in its field's name, as Gallery5 notes, and a name
+            // that begins with a digit follows an '_', as Gallery4 notes.
+            Assert.All(fields, f => Assert.Equal(f.Name.TrimStart('_'), ((RibbonImageDefinition)f.GetValue(null)).BuiltInImage.Name.Replace('-', '_')));
         }
 
         [Fact]

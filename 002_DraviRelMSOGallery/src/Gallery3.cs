@@ -1262,10 +1262,9 @@ namespace DraviRel.MSOGallery
             ZoomToSelection = ribbonImageDefinition244;
 
             // A C# identifier cannot start with a digit, so this field begins with an underscore.
-            // The string passed to RibbonBuiltInImage carries the same leading underscore as the
-            // field name.
+            // The icon's own name, passed to RibbonBuiltInImage, has no underscore.
             RibbonImageDefinition ribbonImageDefinition245 = new RibbonImageDefinition();
-            ribbonImageDefinition245.BuiltInImage = new RibbonBuiltInImage ("_3DRotationGallery");
+            ribbonImageDefinition245.BuiltInImage = new RibbonBuiltInImage ("3DRotationGallery");
             // This is the last of the 245 entries. Adding or removing one means updating the count
             // in the class summary as well.
             _3DRotationGallery = ribbonImageDefinition245;
