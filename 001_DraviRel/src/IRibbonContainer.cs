@@ -3,13 +3,10 @@ using System.Collections.Generic;
 namespace DraviRel
 {
     /// <summary>
-    /// Covariant, so a container of a derived control type can be used as a container of its base
-    /// type.
+    /// Implemented by types that expose their child ribbon controls for enumeration.
     /// </summary>
-    internal interface IRibbonContainer<out T> where T: Controls.RibbonControl
+    internal interface IRibbonContainer
     {
-        IEnumerable<T> Controls {
-            get;
-        }
+        IEnumerable<Controls.RibbonControl> Controls { get; }
     }
 }
