@@ -89,8 +89,7 @@ namespace DraviRel.Controls
             get
             {
                 var commands = new List<RibbonCommand>();
-                var baseCommands = base.ClientCommands;
-                commands.AddRange(baseCommands);
+                commands.AddRange(base.ClientCommands);
                 commands.Add(new RibbonCommand(FullId, "CommandPreview", $"{OnClientPreview ?? string.Empty};" +
                                                                          $" return {(Enabled ? "true" : "false")};"));
                 commands.Add(new RibbonCommand(FullId, "CommandRevert", $"{OnClientRevert ?? string.Empty};" +

@@ -83,10 +83,8 @@ namespace DraviRel.Controls
                     // children, not the strip itself.
                     if (control is IRibbonContainer<RibbonControl>)
                     {
-                        var controlSection = control is IRibbonMenu ? (IRibbonContainer<RibbonControl>)((IRibbonMenu)control) : (IRibbonContainer<RibbonControl>)control;
-
                         result.Add(control);
-                        result.AddRange(controlSection.AllControls());
+                        result.AddRange(((IRibbonContainer<RibbonControl>)control).AllControls());
                     }
                     else if (control is RibbonStrip)
                     {

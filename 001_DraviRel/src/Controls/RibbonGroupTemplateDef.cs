@@ -86,8 +86,7 @@ namespace DraviRel.Controls
             var layout = new XElement(RibbonSchema.Layout, new XAttribute(RibbonSchema.Title, group.FullId + "Layout"));
             groupTemplate.Add(layout);
 
-            var sections = BuildSections(group);
-            layout.Add(sections);
+            layout.Add(BuildSections(group));
 
             // The popup layout points at the main layout through LayoutTitle, so this value must
             // equal the Title set above.
@@ -155,10 +154,9 @@ namespace DraviRel.Controls
                             var controlStrip = controlInRow as RibbonStrip;
                             if (controlStrip != null)
                             {
-                                var stripElement = controlStrip;
                                 var dimStrip = new XElement(RibbonSchema.Strip);
 
-                                foreach (var controlDim in stripElement.Controls)
+                                foreach (var controlDim in controlStrip.Controls)
                                 {
                                     stripItemCount++;
                                     // Strip children use the strip's own display mode, and the S

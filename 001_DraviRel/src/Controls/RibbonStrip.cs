@@ -58,9 +58,8 @@ namespace DraviRel.Controls
                     {
                         // The container is added before its nested controls, so parents precede
                         // children in the list.
-                        var c = (IRibbonContainer<RibbonControl>)(container as IRibbonMenu) ?? container;
                         controls.Add(control);
-                        controls.AddRange(c.AllControls());
+                        controls.AddRange(container.AllControls());
                     }
                     else
                     {

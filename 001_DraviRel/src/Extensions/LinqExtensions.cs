@@ -24,11 +24,11 @@ namespace DraviRel.Extensions
                         // that are both container and menu.
                         if (control is RibbonComboBox)
                         {
-                            list.AddRange(AllControls((IRibbonMenu)(RibbonComboBox)control));
+                            list.AddRange(AllControls((IRibbonMenu)control));
                         }
                         else if (control is RibbonDropDown)
                         {
-                            list.AddRange(AllControls((IRibbonMenu)(RibbonDropDown)control));
+                            list.AddRange(AllControls((IRibbonMenu)control));
                         }
                         else if (control is RibbonFlyoutAnchor)
                         {
@@ -36,7 +36,7 @@ namespace DraviRel.Extensions
                         }
                         else if (control is RibbonMRUSplitButton)
                         {
-                            list.AddRange(AllControls((IRibbonMenu)(RibbonMRUSplitButton)control));
+                            list.AddRange(AllControls((IRibbonMenu)control));
                         }
                         else if (control is RibbonSplitButton)
                         {

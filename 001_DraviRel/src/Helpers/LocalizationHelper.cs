@@ -42,9 +42,7 @@ namespace DraviRel.Helpers
                 var resourceFile = values[0];
                 resourceFile = resourceFile.Replace("$Resources:", string.Empty).Trim();
 
-                var localizedStr = SPUtility.GetLocalizedString("$Resources:" + resourceTag, resourceFile, (uint)CultureInfo.CurrentUICulture.LCID);
-
-                return localizedStr;
+                return SPUtility.GetLocalizedString("$Resources:" + resourceTag, resourceFile, (uint)CultureInfo.CurrentUICulture.LCID);
             }
             catch (Exception)
             {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Web.UI;
 using DraviRel.Commands;
 using DraviRel.Controls;
 
@@ -43,8 +42,7 @@ namespace DraviRel.Helpers
             // Duplicate control ids are kept here, while QAT and tab ids are de-duplicated. An
             // empty repository yields a single '' entry.
             var commandsList = string.Format("'{0}'", string.Join("','", commandRepository.GetCommands().Select(x => x.ControlId).ToArray()));
-            // Each QAT control must be an ASP.NET Control; otherwise the cast throws.
-            var qatList = qatCollection.SelectMany(x => x.Controls.Select(c => "'" + ((Control)c).ClientID + "'")).Distinct();
+            var qatList = qatCollection.SelectMany(x => x.Controls.Select(c => "'" + c.ClientID + "'")).Distinct();
             var tabs = tabCollection.Select(x => "'" + x.ClientId + "'").Distinct();
 
             return string.Format(Resources.ScriptClientAPI, string.Join(",", tabs), string.Join(",", qatList), commandsList);
