@@ -128,27 +128,27 @@ namespace DraviRel.Controls
 
 
                 List<RibbonCommand> ret = new List<RibbonCommand>();
-                string postBackPost = string.Empty;
+                string postBackScript = string.Empty;
                 // The postback argument differs by control type so the server can read it back.
                 if (AllowPostBack)
                 {
                     if (this is RibbonCheckBox)
                     {
-                        postBackPost = string.Format("__doPostBack('{0}', properties.On);", FullId);
+                        postBackScript = string.Format("__doPostBack('{0}', properties.On);", FullId);
                     }
                     else if (this is RibbonSpinner)
                     {
-                        postBackPost = string.Format("__doPostBack('{0}', (properties.ChangedByMouse?'1':'0')+'|'+properties.ChangeType+'|'+properties.Unit+'|'+properties.Value);", FullId);
+                        postBackScript = string.Format("__doPostBack('{0}', (properties.ChangedByMouse?'1':'0')+'|'+properties.ChangeType+'|'+properties.Unit+'|'+properties.Value);", FullId);
                     }
                     else if (ParentMenu != null)
                     {
                         // Relies on the variable "title" declared by the parent-menu script
                         // prepended to this command.
-                        postBackPost = string.Format("__doPostBack('{0}', title);", FullId);
+                        postBackScript = string.Format("__doPostBack('{0}', title);", FullId);
                     }
                     else
                     {
-                        postBackPost = string.Format("__doPostBack('{0}', '');", FullId);
+                        postBackScript = string.Format("__doPostBack('{0}', '');", FullId);
                     }
                 }
 
@@ -162,7 +162,7 @@ namespace DraviRel.Controls
                 // postback use it.
                 ret.Add(new RibbonCommand(FullId, "Command", 
                     string.Format("{0}{1}; {2}", _extraScript, OnClientClick ?? string.Empty,
-                                    AllowPostBack ? postBackPost : string.Empty
+                                    AllowPostBack ? postBackScript : string.Empty
                                 )));
                 return ret;
             }

@@ -17,13 +17,13 @@ namespace DraviRel.Controls
             Instance = button;
             // Split always returns at least one part, so Color is always set from a non-null
             // argument.
-            string[] splattedArgs = args.Split('|');
-            if (splattedArgs.Length > 0)
+            string[] splitArgs = args.Split('|');
+            if (splitArgs.Length > 0)
             {
-                Color = splattedArgs[0];
-                if (splattedArgs.Length > 1)
+                Color = splitArgs[0];
+                if (splitArgs.Length > 1)
                 {
-                    Style = splattedArgs[1];
+                    Style = splitArgs[1];
                 }
             }
         }

@@ -174,32 +174,32 @@ namespace DraviRel.Controls
             e.Add(new XAttribute("CommandMenuOpen", FullId + "CommandMenuOpen"));
             e.Add(new XAttribute("CommandMenuClose", FullId + "CommandMenuClose"));
 
-            var item = new XElement("Menu", new XAttribute("Id", FullId + ".Menu"));
+            var menu = new XElement("Menu", new XAttribute("Id", FullId + ".Menu"));
 
             // Sections are numbered from 1 in list order and placed under the ".Menu" namespace
             // before their XML is built.
-            var s = 0;
-            foreach (var item1 in Controls)
+            var sequence = 0;
+            foreach (var section in Controls)
             {
-                s++;
-                item1.Sequence = s;
-                item1.NameSpace = FullId + ".Menu";
+                sequence++;
+                section.Sequence = sequence;
+                section.NameSpace = FullId + ".Menu";
 
-                item.Add(item1.AsXElement());
+                menu.Add(section.AsXElement());
             }
 
             // Runs after every section is serialized, handing buttons a reference to this combo
             // box as their parent menu.
-            foreach (var item2 in Controls)
+            foreach (var section in Controls)
             {
-                item2.SetMenuFullId(this);
+                section.SetMenuFullId(this);
             }
 
             // InitialItem reads FullId after the namespaces above are set, so it must stay after
             // the loops.
             e.Add(new XAttribute("InitialItem", Controls.First().Controls.First().FullId));
 
-            e.Add(item);
+            e.Add(menu);
 
             return e;
         }

@@ -45,12 +45,12 @@ namespace DraviRel.Controls
         internal IEnumerable<RibbonControl> AllControls()
         {
             var result = new List<RibbonControl>();
-            var s = 0;
+            var sequence = 0;
             foreach (var button in Controls.Where(c => c.Visible))
             {
-                s++;
+                sequence++;
                 button.NameSpace = FullId;
-                button.Sequence = s;
+                button.Sequence = sequence;
                 button.ElementDimensions = ElementDimensions;
 
                 result.Add(button);

@@ -65,11 +65,11 @@ namespace DraviRel.Controls
             get
             {
                 var result = new List<RibbonControl>();
-                var s = 0;
+                var sequence = 0;
                 // Visible controls are numbered from 1; hidden ones take no sequence number.
                 foreach (var control in Controls.Where(c => c.Visible))
                 {
-                    s++;
+                    sequence++;
                     // Leaves controls already namespaced under a ".Controls" path alone, so nested
                     // controls keep their ids.
                     if (!control.FullId.Contains(".Controls."))
@@ -77,7 +77,7 @@ namespace DraviRel.Controls
                         control.NameSpace = FullId + ".Controls";
                     }
 
-                    control.Sequence = s;
+                    control.Sequence = sequence;
 
                     // Containers are listed ahead of their children; strips give only their
                     // children, not the strip itself.

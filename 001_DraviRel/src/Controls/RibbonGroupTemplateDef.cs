@@ -103,7 +103,7 @@ namespace DraviRel.Controls
         {
             var retval = new List<XElement>();
 
-            int rowCount = 0;
+            int sectionCount = 0;
 
 
             foreach (RibbonGroupSection section in group.Sections)
@@ -112,15 +112,15 @@ namespace DraviRel.Controls
                 {
                     // Counted before the divider check, so dividers take a number: a section after
                     // one divider becomes Layout2.
-                    rowCount++;
+                    sectionCount++;
                     int controlCount = 0;
                     int stripItemCount = 0;
                     // Keys are the 1-based positions of the controls within the section.
-                    var tags = new Dictionary<int, RibbonControl>();
+                    var controlsByPosition = new Dictionary<int, RibbonControl>();
                     foreach (var control in section.Controls)
                     {
                         controlCount++;
-                        tags.Add(controlCount, control);
+                        controlsByPosition.Add(controlCount, control);
                     }
                     // Reset so aliases number from 1 in each section; it then runs on across the
                     // rows of the section.
@@ -136,16 +136,16 @@ namespace DraviRel.Controls
                     var sectionXElement = new XElement(RibbonSchema.Section, new XAttribute(RibbonSchema.Type, GetSectionTypeName(section.Type)), new XAttribute(RibbonSchema.Alignment, section.Alignment == RibbonSectionAlignment.Top ? RibbonSchema.Top : RibbonSchema.Middle));
 
                     // The enum value is the row count: OneRow 1, TwoRows 2, ThreeRows 3.
-                    for (int layoutIndex = 1; layoutIndex <= (int)section.Type; layoutIndex++)
+                    for (int rowIndex = 1; rowIndex <= (int)section.Type; rowIndex++)
                     {
                         // For FullId "G", the first section and Image32AndCaption, row 1 gives
                         // "GLayout1LargeRow1" and its first control alias "GLayout1LargeRow1C1".
-                        string templateId = string.Format("{0}Layout{1}{2}Row{3}", group.FullId, rowCount, GetRibbonDisplayMode(section.DisplayMode), layoutIndex);
-                        var layoutReference = new XElement(RibbonSchema.Row);
+                        string templateId = string.Format("{0}Layout{1}{2}Row{3}", group.FullId, sectionCount, GetRibbonDisplayMode(section.DisplayMode), rowIndex);
+                        var row = new XElement(RibbonSchema.Row);
 
                         // Position p goes to row ((p - 1) % rows) + 1, so each control sits in
                         // exactly one row.
-                        var controlsInRow = tags.Where(x => (x.Key - 1) % (int)section.Type + 1 == layoutIndex).Select(c => c.Value).ToList();
+                        var controlsInRow = controlsByPosition.Where(x => (x.Key - 1) % (int)section.Type + 1 == rowIndex).Select(c => c.Value).ToList();
                         foreach (var controlInRow in controlsInRow)
                         {
                             controlCount++;
@@ -154,18 +154,18 @@ namespace DraviRel.Controls
                             var controlStrip = controlInRow as RibbonStrip;
                             if (controlStrip != null)
                             {
-                                var dimStrip = new XElement(RibbonSchema.Strip);
+                                var stripXElement = new XElement(RibbonSchema.Strip);
 
-                                foreach (var controlDim in controlStrip.Controls)
+                                foreach (var stripControl in controlStrip.Controls)
                                 {
                                     stripItemCount++;
                                     // Strip children use the strip's own display mode, and the S
                                     // counter runs across the whole section.
-                                    dimStrip.Add(new XElement(RibbonSchema.ControlRef, new XAttribute(RibbonSchema.DisplayMode, GetRibbonDisplayMode(controlStrip.DisplayMode)), new XAttribute(RibbonSchema.TemplateAlias, templateId + "S" + stripItemCount)));
-                                    controlDim.TemplateAlias = templateId + "S" + stripItemCount;
+                                    stripXElement.Add(new XElement(RibbonSchema.ControlRef, new XAttribute(RibbonSchema.DisplayMode, GetRibbonDisplayMode(controlStrip.DisplayMode)), new XAttribute(RibbonSchema.TemplateAlias, templateId + "S" + stripItemCount)));
+                                    stripControl.TemplateAlias = templateId + "S" + stripItemCount;
                                 }
 
-                                layoutReference.Add(dimStrip);
+                                row.Add(stripXElement);
 
                             }
                             else
@@ -173,10 +173,10 @@ namespace DraviRel.Controls
                                 // The control's alias and its ControlRef alias are the same
                                 // string, so both must keep being built from the same pieces.
                                 controlInRow.TemplateAlias = templateId + "C" + controlCount;
-                                layoutReference.Add(new XElement(RibbonSchema.ControlRef, new XAttribute(RibbonSchema.DisplayMode, GetRibbonDisplayMode(section.DisplayMode)), new XAttribute(RibbonSchema.TemplateAlias, templateId + "C" + controlCount)));
+                                row.Add(new XElement(RibbonSchema.ControlRef, new XAttribute(RibbonSchema.DisplayMode, GetRibbonDisplayMode(section.DisplayMode)), new XAttribute(RibbonSchema.TemplateAlias, templateId + "C" + controlCount)));
                             }
                         }
-                        sectionXElement.Add(layoutReference);
+                        sectionXElement.Add(row);
                     }
                     retval.Add(sectionXElement);
                 }

@@ -121,15 +121,15 @@ namespace DraviRel.Controls
             else
             {
                 var controlsElement = new XElement("Controls", new XAttribute("Id", FullId + ".Controls"));
-                var s = 0;
+                var sequence = 0;
                 foreach (var control in Controls)
                 {
-                    s++;
+                    sequence++;
                     // Template alias is cleared because menu items are not placed through a group
                     // template.
                     control.TemplateAlias = string.Empty;
                     control.NameSpace = FullId + ".Controls";
-                    control.Sequence = s;
+                    control.Sequence = sequence;
 
                     controlsElement.Add(control.AsXElement());
                 }
