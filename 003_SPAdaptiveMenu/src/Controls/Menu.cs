@@ -70,9 +70,7 @@ namespace SPAdaptiveMenu.Controls
 
             // The resource name must match the embedded resource name exactly. OnLoad builds the
             // same name for the page include.
-            var url = cs.GetWebResourceUrl(typeof(Menu), "SPAdaptiveMenu.SPMenu.js");
-
-            return url;
+            return cs.GetWebResourceUrl(typeof(Menu), "SPAdaptiveMenu.SPMenu.js");
         }
 
         /// <summary>
@@ -84,9 +82,7 @@ namespace SPAdaptiveMenu.Controls
 
             if (cs == null) throw new NullReferenceException("ClientScript is empty");
 
-            var url = cs.GetWebResourceUrl(typeof(Menu), "SPAdaptiveMenu.SPMenu.css");
-
-            return url;
+            return cs.GetWebResourceUrl(typeof(Menu), "SPAdaptiveMenu.SPMenu.css");
         }
 
         /// <summary>
@@ -132,7 +128,7 @@ namespace SPAdaptiveMenu.Controls
             // add our required scripts and styles
             var cs = Page.ClientScript;
 
-            var scriptName = cs.GetWebResourceUrl(typeof(Menu), "SPAdaptiveMenu.SPMenu.js");
+            var scriptUrl = cs.GetWebResourceUrl(typeof(Menu), "SPAdaptiveMenu.SPMenu.js");
             var styleSheetUrl = cs.GetWebResourceUrl(typeof(Menu), "SPAdaptiveMenu.SPMenu.css");
 
             // The script include and the stylesheet are guarded by one "SPMenu" key, so several
@@ -140,11 +136,11 @@ namespace SPAdaptiveMenu.Controls
             // head, and adding the link then throws.
             if (!cs.IsClientScriptIncludeRegistered("SPMenu"))
             {
-                cs.RegisterClientScriptInclude("SPMenu", scriptName);
+                cs.RegisterClientScriptInclude("SPMenu", scriptUrl);
                 var link = new HtmlLink { Href = styleSheetUrl };
-                (link.Attributes)["rel"] = "stylesheet";
-                (link.Attributes)["type"] = "text/css";
-                (link.Attributes)["media"] = "all";
+                link.Attributes["rel"] = "stylesheet";
+                link.Attributes["type"] = "text/css";
+                link.Attributes["media"] = "all";
                 Page.Header.Controls.Add(link);
             }
 

@@ -119,7 +119,7 @@ namespace SPAdaptiveMenu.Controls
             // Only MenuNested has children. Every other item reports null rather than an empty
             // list.
             return this is MenuNested
-                        ? ((MenuNested)(this)).ItemCollection
+                        ? ((MenuNested)this).ItemCollection
                         : null;
         }
 
@@ -139,7 +139,7 @@ namespace SPAdaptiveMenu.Controls
         public bool HasChildren
         {
             // A MenuNested with an empty collection counts as having no children.
-            get { return this is MenuNested && ((MenuNested)(this)).ItemCollection.Count > 0; }
+            get { return this is MenuNested && ((MenuNested)this).ItemCollection.Count > 0; }
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace SPAdaptiveMenu.Controls
                 // The Menu's callback markup turns these tags into ie:menuitem. Note that
                 // "enabled" is the inverse of Disabled.
                 XNamespace ie = "ie";
-                var element = new XElement(ie + "menuitem"
+                return new XElement(ie + "menuitem"
                     , new XAttribute("id", ClientID ?? string.Empty)
                     , new XAttribute("text", Title ?? string.Empty)
                     , new XAttribute("title", Title ?? string.Empty)
@@ -210,7 +210,6 @@ namespace SPAdaptiveMenu.Controls
                     , new XAttribute("iconAltText", IconToolTip ?? string.Empty)
                     , new XAttribute("enabled", !Disabled)
                     , new XAttribute("hidden", Hidden));
-                return element;
             }
         }
 

@@ -72,7 +72,7 @@ namespace SPAdaptiveMenu.Controls
             var state = base.SaveControlState();
             // The shape saved here must match LoadControlState. It is a Pair of base state and XML
             // when the base has state, and only the XML string otherwise.
-            return (state != null) ? new Pair(state, Serialized.ToString()) : (object)Serialized.ToString();
+            return (state != null) ? new Pair(state, Serialized.ToString()) : Serialized.ToString();
 
         }
 
@@ -123,11 +123,10 @@ namespace SPAdaptiveMenu.Controls
             get
             {
                 var item = base.HTML;
-                string action = string.Format("javascript:GotoPage('{0}');",HttpUtility.JavaScriptStringEncode(Url));
                 item.Add(new XAttribute("type", "option"));
                 // Unlike Render, this adds onMenuClick even when Url is empty. LinqToXml escapes
                 // the value on output.
-                item.Add(new XAttribute("onMenuClick", action));
+                item.Add(new XAttribute("onMenuClick", string.Format("javascript:GotoPage('{0}');",HttpUtility.JavaScriptStringEncode(Url))));
                 return item;
             }
         }

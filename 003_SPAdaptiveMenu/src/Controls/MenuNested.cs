@@ -114,11 +114,9 @@ namespace SPAdaptiveMenu.Controls
             // Pair of the base state and the XML string. LoadControlState accepts either form.
             var controlState = base.SaveControlState();
 
-            object menuState = (controlState == null) ?
-                (object)this.Serialized.ToString() :
+            return (controlState == null) ?
+                this.Serialized.ToString() :
                 new Pair(controlState, this.Serialized.ToString());
-
-            return menuState;
         }
 
         protected override void LoadControlState(object state)

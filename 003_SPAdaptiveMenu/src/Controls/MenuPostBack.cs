@@ -119,11 +119,9 @@ namespace SPAdaptiveMenu.Controls
 
             var controlState = base.SaveControlState();
 
-            object menuState = (controlState == null) ?
-                (object)this.Serialized.ToString() :
+            return (controlState == null) ?
+                this.Serialized.ToString() :
                 new Pair(controlState, this.Serialized.ToString());
-
-            return menuState;
         }
 
         protected override void LoadControlState(object state)
@@ -162,9 +160,7 @@ namespace SPAdaptiveMenu.Controls
                 var root = base.HTML;
                 // Takes the click script from the serialized OnClickText attribute and assumes
                 // base.HTML already has an onMenuClick attribute to overwrite.
-                var script = this.Serialized.Attribute("OnClickText").Value;
-
-                root.Attribute("onMenuClick").Value = script;
+                root.Attribute("onMenuClick").Value = this.Serialized.Attribute("OnClickText").Value;
 
                 return root;
             }

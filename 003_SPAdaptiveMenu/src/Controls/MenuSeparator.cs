@@ -39,8 +39,7 @@ namespace SPAdaptiveMenu.Controls
             {
                 // Built from scratch rather than from base.HTML, so no attributes of the base item
                 // show up on a separator.
-                var root = new XElement("menuitem", new XAttribute("type", "separator"));
-                return root;
+                return new XElement("menuitem", new XAttribute("type", "separator"));
             }
         }
     }
